@@ -5,7 +5,6 @@ using Fuse;
 using Fuse.Drawing;
 using Fuse.Elements;
 using Fuse.Triggers;
-using Uno.Compiler.ExportTargetInterop;
 
 /// <summary>
 /// Each bundle class holds programs built once as static readonly fields. The string array lists
