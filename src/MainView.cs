@@ -32,6 +32,7 @@ public class MainView: Fuse.App
         var loginTemplate = new Template(this, this);
         var createTemplate = new Template1(this, this);
         var overviewTemplate = new Template2(this, this);
+        var statTemplate = new Template3(this, this);
         // The router is named so markup can refer to it by that name.
         router.Name = __selector0;
         clientPanel.Children.Add(navigator);
@@ -40,6 +41,7 @@ public class MainView: Fuse.App
         navigator.Templates.Add(loginTemplate);
         navigator.Templates.Add(createTemplate);
         navigator.Templates.Add(overviewTemplate);
+        navigator.Templates.Add(statTemplate);
         // The router is added before the client panel, so it is in the tree before the pages that
         // use it.
         Children.Add(router);
@@ -124,6 +126,29 @@ public class MainView: Fuse.App
             var overview = new Overview(__parent.router);
             overview.Name = __selector0;
             return overview;
+        }
+    }
+
+    [Uno.Compiler.UxGenerated]
+    public class Template3: Uno.UX.Template
+    {
+        [Uno.WeakReference]
+        internal readonly MainView __parent;
+        [Uno.WeakReference]
+        internal readonly MainView __parentInstance;
+        static Uno.UX.Selector __selector0 = "Stat";
+
+        public Template3(MainView parent, MainView parentInstance): base("Stat", false)
+        {
+            __parent = parent;
+            __parentInstance = parentInstance;
+        }
+
+        public override object New()
+        {
+            var statPage = new StatPage(__parent.router);
+            statPage.Name = __selector0;
+            return statPage;
         }
     }
 }

@@ -123,11 +123,9 @@ namespace Uno.UX
                     listener.OnPropertyChanged(this, property);
         }
 
-        /// <summary>Stores the value; a new value is told to the listeners but the origin.</summary>
+        /// <summary>Stores the value and tells the listeners but the origin.</summary>
         protected void SetProperty<T>(ref T field, T value, Selector property, IPropertyListener origin)
         {
-            if (EqualityComparer<T>.Default.Equals(field, value))
-                return;
             field = value;
             OnPropertyChanged(property, origin);
         }
