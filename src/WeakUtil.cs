@@ -7,10 +7,13 @@ using System.Collections.Generic;
 public class HashableWeakReference
 {
     readonly WeakReference<object> _reference;
+    readonly int _hashCode;
 
     public HashableWeakReference(WeakReference<object> reference)
     {
         _reference = reference;
+        object obj;
+        _hashCode = reference.TryGetTarget(out obj) ? obj.GetHashCode() : 0;
     }
 
     public bool TryGetTarget(out object obj)
@@ -19,16 +22,12 @@ public class HashableWeakReference
     }
 
     /// <summary>
-    /// A collected target hashes to 0, so the hash of a key can change after insertion and the
-    /// entry may no longer be found.
+    /// The target's hash taken when the wrapper is made, so a key keeps its hash after its target
+    /// is collected and the entry can still be removed.
     /// </summary>
     public override int GetHashCode()
     {
-        object obj;
-        if (!_reference.TryGetTarget(out obj))
-            return 0;
-
-        return obj.GetHashCode();
+        return _hashCode;
     }
 
     /// <summary>

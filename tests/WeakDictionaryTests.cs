@@ -1,5 +1,7 @@
+using System;
 using System.Collections.Generic;
 using System.Linq;
+using System.Runtime.CompilerServices;
 using Xunit;
 
 public class WeakDictionaryTests
@@ -18,5 +20,26 @@ public class WeakDictionaryTests
 
         Assert.True(dictionary.Remove(dictionary.AsEnumerable().Single().Key));
         Assert.False(dictionary.TryGetValue(key, out value));
+    }
+
+    [Fact]
+    public void RemovesEntriesWhoseKeyWasCollected()
+    {
+        var dictionary = new WeakDictionary<object, int>();
+        AddUnreferencedKey(dictionary);
+        GC.Collect();
+        GC.WaitForPendingFinalizers();
+
+        var entry = dictionary.AsEnumerable().Single();
+        object target;
+        Assert.False(entry.Key.TryGetTarget(out target));
+        Assert.True(dictionary.Remove(entry.Key));
+        Assert.Empty(dictionary.AsEnumerable());
+    }
+
+    [MethodImpl(MethodImplOptions.NoInlining)]
+    static void AddUnreferencedKey(WeakDictionary<object, int> dictionary)
+    {
+        dictionary[new object()] = 1;
     }
 }
