@@ -511,7 +511,7 @@ void main()
     /// <summary>
     /// Dividing by max(w, 1e-05) un-premultiplies and avoids division by zero at zero alpha. Grey
     /// is the square root of the Rec.601-weighted squares, so pure red gives sqrt(0.299) ≈ 0.547.
-    /// c=0 keeps the colour and c=1 gives full grey.
+    /// c=0 keeps the colour and c=1 gives full grey. The result is premultiplied by w again.
     /// </summary>
     public static readonly Uno.Runtime.Implementation.ShaderBackends.OpenGL.GLProgram Desaturate88bb7f94 = Uno.Runtime.Implementation.ShaderBackends.OpenGL.GLProgram.Create(@"uniform mat4 d, b;
 
@@ -535,7 +535,7 @@ void main()
 {
     vec4 g = texture2D(f, e);
     vec4 h = vec4(g.xyz / max(g.w, 1e-05), g.w);
-    gl_FragColor = vec4(mix(h.xyz, vec3(sqrt(dot(h.xyz * h.xyz, vec3(0.299, 0.587, 0.114)))), c), h.w);
+    gl_FragColor = vec4(mix(h.xyz, vec3(sqrt(dot(h.xyz * h.xyz, vec3(0.299, 0.587, 0.114)))), c) * h.w, h.w);
 }
 "
         , 0
