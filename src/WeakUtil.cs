@@ -46,7 +46,7 @@ public class HashableWeakReference
             return false;
 
         // Non-wrapper or null arguments, and wrappers whose target is gone, compare unequal.
-        if (that as HashableWeakReference == null || !((HashableWeakReference)that)._reference.TryGetTarget(out thatObj))
+        if (!(that is HashableWeakReference other) || !other._reference.TryGetTarget(out thatObj))
             return false;
 
         return obj.Equals(thatObj);
